@@ -16,7 +16,7 @@ public class livesTextPos : MonoBehaviour
 		Vector2 verticalOffset;
 		pixelOffset.x = offsetX;
 		this.transform.guiText.pixelOffset = pixelOffset;
-		offsetY = (float)Screen.height / 2.3f;
+		offsetY = Screen.height / 2.3f;
 		verticalOffset = this.transform.guiText.pixelOffset;
 		verticalOffset.y = offsetY;
 		this.transform.guiText.pixelOffset = verticalOffset;

@@ -7,13 +7,13 @@ public class scoreTextPos : MonoBehaviour
 	public virtual void Start()
 	{
 		// Negative x sets the score label left of its anchor; 1080 wide gives about -240 pixels.
-		float offsetX = (float)(-Screen.width) / 4.5f;
+		float offsetX = -Screen.width / 4.5f;
 		Vector2 pixelOffset = this.transform.guiText.pixelOffset;
 		float offsetY;
 		Vector2 verticalOffset;
 		pixelOffset.x = offsetX;
 		this.transform.guiText.pixelOffset = pixelOffset;
-		offsetY = (float)Screen.height / 2.3f;
+		offsetY = Screen.height / 2.3f;
 		verticalOffset = this.transform.guiText.pixelOffset;
 		verticalOffset.y = offsetY;
 		this.transform.guiText.pixelOffset = verticalOffset;
